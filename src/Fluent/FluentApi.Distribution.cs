@@ -1,0 +1,51 @@
+using System.Text.Json;
+
+namespace SeltaTix
+{
+    public record CreateDistributionRecord
+    {
+        public string Distribution { get; init; }
+        public string Caption1 { get; init; }
+        public string Caption2 { get; init; }
+        public string Caption3 { get; init; }
+        public string Caption4 { get; init; }
+        public string Caption5 { get; init; }
+        public string Caption6 { get; init; }
+        public string Caption7 { get; init; }
+        public string Caption8 { get; init; }
+        public string Caption9 { get; init; }
+        public string Caption10 { get; init; }
+        public int Items { get; init; }
+    }
+    public record EditDistributionRecord
+    {
+        public string Distribution { get; init; }
+        public string Caption1 { get; init; }
+        public string Caption2 { get; init; }
+        public string Caption3 { get; init; }
+        public string Caption4 { get; init; }
+        public string Caption5 { get; init; }
+        public string Caption6 { get; init; }
+        public string Caption7 { get; init; }
+        public string Caption8 { get; init; }
+        public string Caption9 { get; init; }
+        public string Caption10 { get; init; }
+        public int Items { get; init; }
+    }
+
+    public record ShowDistributionRecord
+    {
+        public string Distribution { get; init; }
+        public string Caption1 { get; init; }
+        public string Caption2 { get; init; }
+        public string Caption3 { get; init; }
+        public string Caption4 { get; init; }
+        public string Caption5 { get; init; }
+        public string Caption6 { get; init; }
+        public string Caption7 { get; init; }
+        public string Caption8 { get; init; }
+        public string Caption9 { get; init; }
+        public string Caption10 { get; init; }
+        public int Items { get; init; }
+    }
+}

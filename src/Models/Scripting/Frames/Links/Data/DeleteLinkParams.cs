@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace SeltaTix
+{
+    public class DeleteLinkParams
+    {
+        public List<string> Link { get; set; }
+    }
+}

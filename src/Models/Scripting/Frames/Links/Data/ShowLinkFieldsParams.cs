@@ -1,0 +1,7 @@
+namespace SeltaTix
+{
+    public class ShowLinkFieldsParams
+    {
+        public string Link { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SeltaTix
+{
+    public class ShowLinkParams
+    {
+        public string Link { get; set; }
+    }
+}

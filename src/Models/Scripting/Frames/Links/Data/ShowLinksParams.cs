@@ -1,0 +1,9 @@
+namespace SeltaTix
+{
+    public class ShowLinksParams
+    {
+        public string Find { get; set; }
+        public int? MaxRecords { get; set; }
+        public string Sort { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SeltaTix
+{
+    public class ShowStepsParams
+    {
+        public string Calculation { get; set; }
+    }
+}

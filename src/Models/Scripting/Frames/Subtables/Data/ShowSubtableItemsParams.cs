@@ -1,0 +1,8 @@
+namespace SeltaTix
+{
+    public class ShowSubtableItemsParams
+    {
+        public string Subtable { get; set; }
+        public string Table { get; set; }
+    }
+}

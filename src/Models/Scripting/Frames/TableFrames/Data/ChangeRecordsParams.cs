@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace SeltaTix
+{
+    public class ChangeRecordsParams
+    {
+        public List<string> Change { get; set; }
+        public string Table { get; set; }
+        public bool? Add { get; set; }
+        public int? DateOffset { get; set; }
+        public List<string> Factor { get; set; }
+        public List<string> Filter { get; set; }
+        public List<string> FilterAttribute { get; set; }
+        public List<string> FilterField { get; set; }
+        public List<string> FilterRange { get; set; }
+        public List<string> FilterTree { get; set; }
+        public List<string> Percent { get; set; }
+        public string Subtable { get; set; }
+        public List<string> Value { get; set; }
+    }
+}

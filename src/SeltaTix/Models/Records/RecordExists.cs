@@ -1,0 +1,7 @@
+namespace SeltaTix;
+
+public record RecordExistsRecord
+{
+    public bool Exists { get; init; }
+    public bool Filled { get; init; }
+}

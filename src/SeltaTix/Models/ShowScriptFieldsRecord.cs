@@ -1,0 +1,7 @@
+namespace SeltaTix;
+
+public record ShowScriptFieldsRecord
+{
+    public string? Kind { get; init; }
+    public string? Name { get; init; }
+}

@@ -1,0 +1,20 @@
+namespace SeltaTix;
+
+/// <summary>
+/// <see cref="IPxWebMetadataClient.ShowSubtableAsync(string,CancellationToken)"/>
+/// </summary>
+public record ShowSubtableRecord
+{
+    public string Subtable { get; init; }
+    public string Caption1 { get; init; }
+    public string Caption2 { get; init; }
+    public string Caption3 { get; init; }
+    public string Caption4 { get; init; }
+    public string Caption5 { get; init; }
+    public string Caption6 { get; init; }
+    public string Caption7 { get; init; }
+    public string Caption8 { get; init; }
+    public string Caption9 { get; init; }
+    public string Caption10 { get; init; }
+    public int Items { get; init; }
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace SeltaTix;
+
+public class CheckTreeKpiParams
+{
+	public List<string> Kpi { get; set; }
+}

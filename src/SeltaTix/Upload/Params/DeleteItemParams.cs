@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace SeltaTix;
+
+public class DeleteItemParams
+{
+	public string Dimension { get; set; }
+	public List<string> Item { get; set; }
+}

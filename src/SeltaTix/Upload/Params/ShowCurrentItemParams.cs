@@ -1,0 +1,7 @@
+namespace SeltaTix;
+
+public class ShowCurrentItemParams
+{
+	public string Dimension { get; set; }
+	public int? Offset { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace SeltaTix;
+
+public class ShowDistributionParams
+{
+	public string Dimension { get; set; }
+	public string Distribution { get; set; }
+}

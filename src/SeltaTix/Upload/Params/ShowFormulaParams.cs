@@ -1,0 +1,7 @@
+namespace SeltaTix;
+
+public class ShowFormulaParams
+{
+	public string Dimension { get; set; }
+	public string Formula { get; set; }
+}

@@ -1,0 +1,9 @@
+namespace SeltaTix;
+
+public class ShowFormulasParams
+{
+	public string Dimension { get; set; }
+	public string Find { get; set; }
+	public int? MaxRecords { get; set; }
+	public string Sort { get; set; }
+}

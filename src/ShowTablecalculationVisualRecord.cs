@@ -1,0 +1,10 @@
+using System.Net.Http;
+using System.Web;
+
+namespace SeltaTix;
+
+public record ShowTablecalculationVisualRecord
+{
+    public string Name { get; init; }
+    public string Value { get; init; }
+}

@@ -1,0 +1,21 @@
+namespace SeltaTix;
+
+
+public record ShowTableTreeRecord
+{
+       public int Level { get; init; }
+       public string Type { get; init; }
+       public string Name { get; init; }
+       public string Caption1 { get; init; }
+       public string Caption2 { get; init; }
+       public string Caption3 { get; init; }
+       public string Caption4 { get; init; }
+       public string Caption5 { get; init; }
+       public string Caption6 { get; init; }
+       public string Caption7 { get; init; }
+       public string Caption8 { get; init; }
+       public string Caption9 { get; init; }
+       public string Caption10 { get; init; }
+       public string Attributes { get; init; }
+       public double Factor { get; init; }
+}

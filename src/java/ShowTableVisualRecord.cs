@@ -1,0 +1,8 @@
+namespace SeltaTix;
+
+
+public record ShowTableVisualRecord
+{
+       public string Name { get; init; }
+       public string Value { get; init; }
+}
