@@ -2,7 +2,6 @@ using System.Text;
 using System.Net.Http;
 using System.Text.Json;
 using System.Text.Json.Nodes;
-using Pelvivo;
 using Encoding = System.Text.Encoding;
 
 namespace SeltaTix

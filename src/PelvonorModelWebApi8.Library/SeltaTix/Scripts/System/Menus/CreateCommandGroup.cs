@@ -1,4 +1,3 @@
-using SeltaTix.Shared;
 
 namespace SeltaTix;
 

@@ -1,4 +1,3 @@
-using EmbeddedJsonParser;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
