@@ -124,7 +124,7 @@ public static class SeltaTixServer
 
     private static object Value(JsonNode value, string type) => (value, type) switch
     {
-        (null, "String") => null,
+        (null, "String") => "",
         (null, "Boolean") => false,
         (null, _) => 0,
         (_, "String") => value.GetValueKind() == JsonValueKind.String ? value.GetValue<string>() : value.ToJsonString(),
