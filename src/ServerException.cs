@@ -5,6 +5,12 @@ namespace SeltaTix;
 public class ServerException : Exception
 {
     public ErrorResponse ErrorResponse { get; }
+
+    public ServerException(HttpStatusCode code, ErrorResponse errorResponse) : base(FormatServerException(code, errorResponse))
+    {
+        ErrorResponse = errorResponse;
+    }
+
     public override string ToString()
     {
         return this.Message;

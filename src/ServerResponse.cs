@@ -34,7 +34,7 @@ public static class Conversion
     {
         return result.records.Select(row =>
         {
-            var dict = new Dictionary<string, object>();
+            var dict = typeof(TRecord) == typeof(GenericRecord) ? new GenericRecord() : new Dictionary<string, object>();
             for (int i = 0; i < result.fields.Count; i++)
             {
                 var field = result.fields[i];
@@ -50,7 +50,7 @@ public static class Conversion
                 };
             }
 
-            if (typeof(TRecord) == typeof(Dictionary<string, object>))
+            if (dict is TRecord)
             {
                 return (TRecord)(object)dict;
             }
