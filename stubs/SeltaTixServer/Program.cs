@@ -77,9 +77,10 @@ public static class SeltaTixServer
                 }
                 return Answer(command, [objects[name]]);
             case "Copy":
+                var target = parameters["Copy"].GetValue<string>();
                 var copy = objects[name].DeepClone().AsObject();
-                copy[kind] = parameters["Copy"].GetValue<string>();
-                return Answer(command, [objects[copy[kind].ToString()] = copy]);
+                copy[kind] = target;
+                return Answer(command, [objects[target] = copy]);
             case "Delete":
                 var deleted = names.Select(n => objects[n]).ToList();
                 names.ForEach(n => objects.Remove(n));
