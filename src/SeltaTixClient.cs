@@ -28,7 +28,7 @@ public class SeltaTixClient
         var json = JsonSerializer.Serialize(parameters ?? new object(), SerializerOptions);
         using var response = await HttpClient.PostAsync($"{server}/{command}", new StringContent(json, Encoding.UTF8, "application/json"));
         var body = await response.Content.ReadAsStringAsync();
-        var errorResponse = JsonSerializer.Deserialize<ErrorResponse>(body);
+        var errorResponse = response.IsSuccessStatusCode ? JsonSerializer.Deserialize<ErrorResponse>(body) : ReadFailure(body);
         if (!response.IsSuccessStatusCode)
         {
             throw new ServerException(response.StatusCode, errorResponse);
@@ -37,5 +37,24 @@ public class SeltaTixClient
         return errorResponse.error != null ?
             new ServerResponse<TRecord>(errorResponse) :
             new ServerResponse<TRecord>(JsonSerializer.Deserialize<SuccessResponse>(body));
+    }
+
+    /// <summary>
+    /// The error of a failed request; a body that is not an ErrorResponse (e.g. an error page) becomes its message.
+    /// </summary>
+    private static ErrorResponse ReadFailure(string body)
+    {
+        try
+        {
+            var errorResponse = JsonSerializer.Deserialize<ErrorResponse>(body);
+            if (errorResponse?.error != null)
+            {
+                return errorResponse;
+            }
+        }
+        catch (JsonException)
+        {
+        }
+        return new ErrorResponse { error = new ServerError { message = body, data = [] } };
     }
 }

@@ -85,6 +85,10 @@ public class ClientTests : IClassFixture<BackEnd>
 
         Assert.Equal("The node must be of type 'JsonObject'.", exception.ErrorResponse.error.message);
         Assert.Equal($"Server error: BadRequest. The node must be of type 'JsonObject'.{Environment.NewLine}ShowUsers", exception.Message);
+
+        var notFound = await Assert.ThrowsAsync<ServerException>(() => client.Execute<GenericRecord>("ShowUsers/ann"));
+
+        Assert.Equal($"Server error: NotFound. {Environment.NewLine}", notFound.Message);
     }
 
     [Fact]
