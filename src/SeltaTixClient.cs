@@ -28,12 +28,12 @@ public class SeltaTixClient
         var json = JsonSerializer.Serialize(parameters ?? new object(), SerializerOptions);
         using var response = await HttpClient.PostAsync($"{server}/{command}", new StringContent(json, Encoding.UTF8, "application/json"));
         var body = await response.Content.ReadAsStringAsync();
-        var errorResponse = response.IsSuccessStatusCode ? JsonSerializer.Deserialize<ErrorResponse>(body) : ReadFailure(body);
         if (!response.IsSuccessStatusCode)
         {
-            throw new ServerException(response.StatusCode, errorResponse);
+            throw new ServerException(response.StatusCode, ReadFailure(body));
         }
 
+        var errorResponse = JsonSerializer.Deserialize<ErrorResponse>(body);
         return errorResponse.error != null ?
             new ServerResponse<TRecord>(errorResponse) :
             new ServerResponse<TRecord>(JsonSerializer.Deserialize<SuccessResponse>(body));
