@@ -1,7 +1,3 @@
-using System.Text.Json;
-using System.Text.Json.Serialization;
-using System.Web;
-
 namespace SeltaTix {
 public record CopyTablecalculationRecord {
     public string Tablecalculation { get; init; }

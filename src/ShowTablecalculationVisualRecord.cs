@@ -1,6 +1,3 @@
-using System.Net.Http;
-using System.Web;
-
 namespace SeltaTix;
 
 public record ShowTablecalculationVisualRecord

@@ -1,5 +1,3 @@
-using System.Text.Json;
-
 namespace SeltaTix
 {
     public record CreateDistributionRecord

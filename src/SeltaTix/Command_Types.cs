@@ -1,4 +1,3 @@
-using System.Security.Cryptography;
 namespace SeltaTix;
 public record ShowCommandGroupsRecord
       {private readonly string _CommandGroup;//command group

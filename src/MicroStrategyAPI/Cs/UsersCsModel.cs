@@ -1,10 +1,4 @@
-using SeltaTix;
 using System;
-using System.Net.Http;
-using System.Text.Json;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using System.Web;
 
 namespace SeltaTix;
 

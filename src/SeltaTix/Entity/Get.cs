@@ -1,5 +1,3 @@
-using System.Web;
-
 namespace SeltaTix;
 
 public record GetCommandRecord

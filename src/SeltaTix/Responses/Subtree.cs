@@ -1,6 +1,4 @@
 using System;
-using System.Text.Json;
-using System.Text.Json.Serialization;
 
 namespace SeltaTix {
     /// <summary>Parameter Object Record for the Subtree Method.</summary>

@@ -1,7 +1,4 @@
 namespace SeltaTix;
-using System.Text.Json.Nodes;
-using System.Text.Json.Serialization;
-using System.Text.Json;
 public record ShowTextUserPermissionsRecord {
     public string User { get; init; }
     public string Text { get; init; }

@@ -1,8 +1,3 @@
-using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Text.Json;
-using System.Web;
-
 namespace SeltaTix;
 
 public record ShowStepRecord

@@ -1,9 +1,3 @@
-using System.Text;
-using System.Net.Http;
-using System.Text.Json;
-using System.Text.Json.Nodes;
-using Encoding = System.Text.Encoding;
-
 namespace SeltaTix
 {
 	//Variables related classes
