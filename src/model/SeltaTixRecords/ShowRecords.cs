@@ -1,7 +1,7 @@
 namespace SeltaTix
 {
     /// <summary>
-    /// The type returned by <see cref="SeltaTixDriver.ShowFilesAndDiretoriesAsync"/>
+    /// The type returned by the ShowFiles command.
     /// </summary>
     public record ShowFilesRecord
     {
@@ -37,13 +37,12 @@ namespace SeltaTix
 
         /// <summary>
         /// PosixPermisions or -1 if not available 
-        /// Used by <see cref="PosixPermission.PosixDirectorypermission"/> 
         /// </summary>
         public int Permissions { get; init; }
     }
 
     /// <summary>
-    /// The type returned by <see cref="SeltaTixDriver.ShowLogAsync"/>
+    /// The type returned by the ShowLog command.
     /// </summary>
     public record ShowLogRecord
     {

@@ -1,7 +1,7 @@
 namespace SeltaTix;
 
 /// <summary>
-/// <see cref="IPxWebMetadataClient.ShowSubtableItemsAsync(string,string,CancellationToken)"/>
+/// The record returned by the ShowSubtableItems command.
 /// </summary>
 public record ShowSubtableItemsRecord
 {

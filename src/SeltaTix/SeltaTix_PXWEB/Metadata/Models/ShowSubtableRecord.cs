@@ -1,7 +1,7 @@
 namespace SeltaTix;
 
 /// <summary>
-/// <see cref="IPxWebMetadataClient.ShowSubtableAsync(string,CancellationToken)"/>
+/// The record returned by the ShowSubtable command.
 /// </summary>
 public record ShowSubtableRecord
 {

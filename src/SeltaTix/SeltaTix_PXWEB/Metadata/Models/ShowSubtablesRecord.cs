@@ -1,7 +1,7 @@
 namespace SeltaTix;
 
 /// <summary>
-/// <see cref="IPxWebMetadataClient.ShowSubtablesAsync"/>
+/// The record returned by the ShowSubtables command.
 /// </summary>
 public record ShowSubtablesRecord
 {

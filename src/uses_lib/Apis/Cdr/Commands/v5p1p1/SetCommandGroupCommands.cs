@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace SeltaTix
 {
     /// <summary>
-    /// The command record passed to the command <see cref="SeltaTix.CdrApi.SetCommandGroupCommands(ConnectionDataRecord, RequestDataRecord, TrueFalseConnectionTest, string, SetCommandGroupCommandsRecord[])"/>.
+    /// The command record passed to the command SetCommandGroupCommands.
     /// </summary>
     public record SetCommandGroupCommandsRecord
     {

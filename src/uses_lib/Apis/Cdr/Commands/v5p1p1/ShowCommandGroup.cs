@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace SeltaTix
 {
     /// <summary>
-    /// The response record returned by the command <see cref="SeltaTix.CdrApi.ShowCommandGroup(ConnectionDataRecord, RequestDataRecord, TrueFalseConnectionTest, string)"/>.
+    /// The response record returned by the command ShowCommandGroup.
     /// </summary>
     public record ShowCommandGroupRecord
     {
