@@ -1,7 +1,7 @@
 using System;
 
 namespace SeltaTix {
-    /// <summary>Parameter Object Record for the Subtree Method.</summary>
+    /// <summary>The record returned by the ShowItems command.</summary>
     public record ShowItemsRecord {
         /// <summary>A subtree ID.</summary>
         public string Item { get; init; }
@@ -30,7 +30,7 @@ namespace SeltaTix {
     }
     
     
-    /// <summary>Parameter Object Record for the ShowOffset Method.</summary>
+    /// <summary>The record returned by the ShowOffsetItem command.</summary>
     public record ShowOffsetItemRecord {
         /// <summary>A subtree ID.</summary>
         public string Item { get; init; }
@@ -59,7 +59,7 @@ namespace SeltaTix {
     }
     
     
-    /// <summary>Parameter Object Record for the CopyTree Method.</summary>
+    /// <summary>The record returned by the CopyTree command.</summary>
     public record CopyTreeRecord {
         /// <summary>A list of subtree IDs.</summary>
         public string Tree { get; init; }
