@@ -7,7 +7,7 @@ public class ServerResponse<TRecord>
     public readonly SuccessResponse Response;
     public readonly ErrorResponse Error;
     public RecordsResult Result => Response?.result;
-    public TRecord[] Records => Conversion.ToRecords<TRecord>(Response?.result);
+    public TRecord[] Records => Response == null ? throw new InvalidOperationException(Error.error.message) : Conversion.ToRecords<TRecord>(Response.result);
     private static readonly JsonSerializerOptions SerializerOptions = new JsonSerializerOptions() { WriteIndented = true };
 
     public override string ToString()

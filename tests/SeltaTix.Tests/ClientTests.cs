@@ -76,6 +76,7 @@ public class ClientTests : IClassFixture<BackEnd>
         Assert.Equal("User 'nobody' does not exist", response.Error.error.message);
         Assert.Equal(["ShowUser"], response.Error.error.data);
         Assert.Contains("\"message\": \"User \\u0027nobody\\u0027 does not exist\"", response.ToString());
+        Assert.Equal("User 'nobody' does not exist", Assert.Throws<InvalidOperationException>(() => response.Records).Message);
     }
 
     [Fact]
